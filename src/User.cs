@@ -1,0 +1,5 @@
+namespace Model {
+    public class User {
+        public string id, username, password;
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for the Windows-only Excel OLE DB provider: reads the workbook through MiniExcel.
+using System.Data;
+using System.Text.RegularExpressions;
+using MiniExcelLibs;
+
+namespace System.Data.OleDb {
+    public class OleDbConnection(string s) {
+        public string ConnectionString = s;
+        public void Open() { }
+    }
+
+    public class OleDbCommand(string sSQL, OleDbConnection conn) {
+        public OleDbDataReader ExecuteReader() {
+            Match m = Regex.Match(conn.ConnectionString + sSQL, @"Data Source=([^;]+).*\[(.+)\$\](?: where (.*))?");
+            return new OleDbDataReader(MiniExcel.QueryAsDataTable(m.Groups[1].Value, true, m.Groups[2].Value).Select(m.Groups[3].Value));
+        }
+    }
+
+    public class OleDbDataReader(DataRow[] rows) {
+        int i = -1;
+        public bool Read() { return ++i < rows.Length; }
+        public object this[string name] { get { return rows[i][name]; } }
+    }
+}
