@@ -1,5 +1,4 @@
 // Stand-in for the Windows-only Excel OLE DB provider: reads the workbook through MiniExcel.
-using System.Data;
 using System.Text.RegularExpressions;
 using MiniExcelLibs;
 
