@@ -17,9 +17,9 @@ namespace DAL {
             try {
                 // Doubling single quotes keeps a quote in the login name inside the SQL literal; a
                 // null name is searched as empty.
-                sp.RunSQL("select * from [Sheet1$] where username='" + (sUserName ?? "").Replace("'", "''") + " '", ref dr);
+                sp.RunSQL("select * from [Sheet1$] where username='" + (sUserName ?? "").Replace("'", "''") + "'", ref dr);
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             User fsModel = new User();
             // With no matching row a blank User is returned; with several matches the last row's
             // values win.
@@ -31,6 +31,7 @@ namespace DAL {
                 fsModel.password = dr["password"].ToString();
 
             }
+            dr.Close();
             return fsModel;
         }
     }

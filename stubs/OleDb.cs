@@ -3,13 +3,12 @@ using System.Text.RegularExpressions;
 using MiniExcelLibs;
 
 namespace System.Data.OleDb {
-    public class OleDbConnection(string s) {
-        public string ConnectionString = s;
+    public record OleDbConnection(string ConnectionString) {
         public void Open() { }
     }
 
     public class OleDbCommand(string sSQL, OleDbConnection conn) {
-        public OleDbDataReader ExecuteReader() {
+        public OleDbDataReader ExecuteReader(CommandBehavior b) {
             Match m = Regex.Match(conn.ConnectionString + sSQL, @"Data Source=([^;]+).*\[(.+)\$\](?: where (.*))?");
             return new OleDbDataReader(MiniExcel.QueryAsDataTable(m.Groups[1].Value, true, m.Groups[2].Value).Select(m.Groups[3].Value));
         }
@@ -18,6 +17,7 @@ namespace System.Data.OleDb {
     public class OleDbDataReader(DataRow[] rows) {
         int i = -1;
         public bool Read() { return ++i < rows.Length; }
+        public void Close() { }
         public object this[string name] { get { return rows[i][name]; } }
     }
 }
