@@ -1,11 +1,9 @@
-// Stand-in for the Windows-only Excel OLE DB provider: reads the workbook through MiniExcel.
+// Stand-in for the Excel OLE DB provider.
 using System.Text.RegularExpressions;
 using MiniExcelLibs;
 
 namespace System.Data.OleDb {
-    public record OleDbConnection(string ConnectionString) {
-        public void Open() { }
-    }
+    public record OleDbConnection(string ConnectionString) { public void Open() { } }
 
     public class OleDbCommand(string sSQL, OleDbConnection conn) {
         public OleDbDataReader ExecuteReader(CommandBehavior b) {
@@ -18,6 +16,6 @@ namespace System.Data.OleDb {
         int i = -1;
         public bool Read() { return ++i < rows.Length; }
         public void Close() { }
-        public object this[string name] { get { return rows[i][name]; } }
+        public object this[string name] => rows[i][name];
     }
 }

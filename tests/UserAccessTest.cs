@@ -5,7 +5,9 @@ using Xunit;
 public class UserAccessTests {
     [Fact]
     public void Get_User() {
-        Assert.Equal("1", new DAL.UserAccess().Get_User("admin").id);
-        Assert.Null(new DAL.UserAccess().Get_User("nobody").id);
+        var u = new DAL.UserAccess();
+        Assert.Equal("1", u.Get_User("admin").id);
+        Assert.Null(u.Get_User("nobody").id);
+        using (File.OpenWrite("User.xlsx")) Assert.Throws<IOException>(() => u.Get_User("admin"));
     }
 }
